@@ -58,10 +58,10 @@ namespace BelleTec.comm
             command.ExecuteNonQuery();
             sql = "select * from psTable";
             command = new SQLiteCommand(sql, m_dbConnection);
-            SQLiteDataReader reader = command.ExecuteReader();
-            // The reader is not disposed here, so it stays open until collected.
-            if (reader.Read()) return reader["name"].ToString();
-            else return "jalrotec";
+            // The reader is disposed, so no lock is left on the file once the password is read.
+            using (SQLiteDataReader reader = command.ExecuteReader())
+                if (reader.Read()) return reader["name"].ToString();
+                else return "jalrotec";
         }
         /// <summary>
         /// Stores the password in a single row. When exactly one row exists it is updated,

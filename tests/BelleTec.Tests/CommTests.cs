@@ -57,6 +57,9 @@ namespace BelleTec.Tests
             Assert.Equal("jalrotec", VKDatabase.GetPs());
             VKDatabase.setPs("abc");
             Assert.Equal("abc", VKDatabase.GetPs());
+            // As at the program's next start.
+            VKDatabase.DisconnectToDatabase();
+            VKDatabase.ConnectToDatabase();
             VKDatabase.setPs("xyz");
             Assert.Equal("xyz", VKDatabase.GetPs());
             VKDatabase.DisconnectToDatabase();
