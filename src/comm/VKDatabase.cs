@@ -57,8 +57,8 @@ namespace BelleTec.comm
             SQLiteCommand command = new SQLiteCommand(sql, m_dbConnection);
             command.ExecuteNonQuery();
             sql = "select * from psTable";
-            command = new SQLiteCommand(sql, m_dbConnection);
-            // The reader is disposed, so no lock is left on the file once the password is read.
+            // The command and reader are disposed, so no lock is left on the file once the password is read.
+            using (command = new SQLiteCommand(sql, m_dbConnection))
             using (SQLiteDataReader reader = command.ExecuteReader())
                 if (reader.Read()) return reader["name"].ToString();
                 else return "jalrotec";
@@ -70,7 +70,7 @@ namespace BelleTec.comm
         public static void setPs(string sin)
         {
             //psTable
-            string sql = "create table  if not exists psTable (name varchar(20))";
+            string sql = "create table  if not exists psTable ( id INTEGER PRIMARY KEY,name varchar(20))";
             SQLiteCommand command = new SQLiteCommand(sql, m_dbConnection);
             command.ExecuteNonQuery();
             sql = "SELECT COUNT(*) FROM psTable";
@@ -99,7 +99,7 @@ namespace BelleTec.comm
         {
             string sql = "select * from RealTimeDataTable";
             SQLiteCommand command = new SQLiteCommand(sql, m_dbConnection);
-            SQLiteDataReader reader = command.ExecuteReader();
+            using (SQLiteDataReader reader = command.ExecuteReader())
             while (reader.Read())
                 Console.WriteLine("Name: " + reader["time"] + "\tpacknum: " + reader["packnum"]);
         }

@@ -102,7 +102,7 @@ namespace BelleTec.comm
             new VKStateBitAndStringUnit(2,BITSELECT_T.BIT4,ACTIVESELECT_T.SET,"resErrorEnumEnvOverTemWarning",TYPESELECT_T.WARING),
             new VKStateBitAndStringUnit(2,BITSELECT_T.BIT5,ACTIVESELECT_T.SET,"resErrorEnumEnvUnderTemWarning",TYPESELECT_T.WARING),
             new VKStateBitAndStringUnit(2,BITSELECT_T.BIT6,ACTIVESELECT_T.SET,"resErrorEnumFETOverTemWarning",TYPESELECT_T.WARING),
-            new VKStateBitAndStringUnit(2,BITSELECT_T.BIT7,ACTIVESELECT_T.SET,"resErrorEnumFETUnderTemWarning",TYPESELECT_T.PROTECT),
+            new VKStateBitAndStringUnit(2,BITSELECT_T.BIT7,ACTIVESELECT_T.SET,"resErrorEnumFETUnderTemWarning",TYPESELECT_T.WARING),
             new VKStateBitAndStringUnit(3,BITSELECT_T.BIT0,ACTIVESELECT_T.SET,"resCellOverTempChargeProtect",TYPESELECT_T.PROTECT),
             new VKStateBitAndStringUnit(3,BITSELECT_T.BIT1,ACTIVESELECT_T.SET,"resresCellUnderTempchargeProtect",TYPESELECT_T.PROTECT),
             new VKStateBitAndStringUnit(3,BITSELECT_T.BIT2,ACTIVESELECT_T.SET,"resCellOverTempDisChargeProtect",TYPESELECT_T.PROTECT),

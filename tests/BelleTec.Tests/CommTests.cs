@@ -63,6 +63,13 @@ namespace BelleTec.Tests
             VKDatabase.setPs("xyz");
             Assert.Equal("xyz", VKDatabase.GetPs());
             VKDatabase.DisconnectToDatabase();
+            // Set twice on a new database, before the password was ever read.
+            VKDatabase.CreateNewDatabase();
+            VKDatabase.ConnectToDatabase();
+            VKDatabase.setPs("abc");
+            VKDatabase.setPs("xyz");
+            Assert.Equal("xyz", VKDatabase.GetPs());
+            VKDatabase.DisconnectToDatabase();
         }
 
         [Fact]
