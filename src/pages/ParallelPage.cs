@@ -127,7 +127,7 @@ namespace BelleTec.pages
 
             // The minimum starts at 5000, so a response with no cell voltages shows 5000 as the
             // minimum and 0 as the maximum.
-            int cellVolMax = 0, cellMinMax = 5000;
+            int cellVolMax = 0, cellVolMin = 5000;
 
             // Raw values are in hundredths; for example, 5230 is shown as 52.3.
             dataGridView1.Rows[0].Cells[addr].Value = ((float)response._voltage / 100.0).ToString();
@@ -152,12 +152,12 @@ namespace BelleTec.pages
 
 
                 if (response._cellVols[i] > cellVolMax) cellVolMax = response._cellVols[i];
-                if (response._cellVols[i] < cellMinMax) cellMinMax = response._cellVols[i];
+                if (response._cellVols[i] < cellVolMin) cellVolMin = response._cellVols[i];
             }
 
             // Min and max are taken only from the cells in this response, so they always match the
             // voltages shown in the same column.
-            dataGridView1.Rows[7].Cells[addr].Value = cellMinMax.ToString();
+            dataGridView1.Rows[7].Cells[addr].Value = cellVolMin.ToString();
             dataGridView1.Rows[8].Cells[addr].Value = cellVolMax.ToString();
 
         }
