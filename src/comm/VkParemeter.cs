@@ -155,29 +155,26 @@ namespace BelleTec.comm
         /// </summary>
         internal void UpdateParemeterValues(byte[] Datain)
         {
-            int index;
             int indexIn = 0;
             // The loop assumes keys run 1..Count without gaps, because it indexes the dictionary
             // by i.
             for (int i = 1; i <= paremeter.Count - 1; i++)
             {
-                index = i;
-
-                if (paremeter[index].Size == 1)
+                if (paremeter[i].Size == 1)
                 {
-                    paremeter[index].Value = Datain[indexIn];
+                    paremeter[i].Value = Datain[indexIn];
                     indexIn += 1;
                 }
-                else if (paremeter[index].Size == 2)
+                else if (paremeter[i].Size == 2)
                 {
                     // Two-byte values are big-endian. For example, bytes 0x01 0x2C give 300.
-                    paremeter[index].Value = (Datain[indexIn] << 8) + (Datain[indexIn + 1]);
+                    paremeter[i].Value = (Datain[indexIn] << 8) + (Datain[indexIn + 1]);
                     indexIn += 2;
                 }
-                else if (paremeter[index].Size == 4)
+                else if (paremeter[i].Size == 4)
                 {
                     // With Size 4 and a first byte of 0x80 or more, the result is a negative int.
-                    paremeter[index].Value = (Datain[indexIn] << 24) + (Datain[indexIn + 1] << 16) + (Datain[indexIn + 2] << 8) + (Datain[indexIn + 3]);
+                    paremeter[i].Value = (Datain[indexIn] << 24) + (Datain[indexIn + 1] << 16) + (Datain[indexIn + 2] << 8) + (Datain[indexIn + 3]);
                     indexIn += 4;
                 }
 
