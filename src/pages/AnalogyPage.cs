@@ -50,12 +50,12 @@ namespace BelleTec.pages
             string[] temps = response._tempSensorVal.Select(t => t.ToString()).Concat(new string[6]).ToArray();
             row[0] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             row[1] = response._addrRespon.ToString();
-            row[2] = ((float)response._voltage / 100.0).ToString();
-            row[3] = ((float)response._current / 100.0).ToString();
+            row[2] = (response._voltage / 100.0).ToString();
+            row[3] = (response._current / 100.0).ToString();
             row[4] = response._SOC.ToString();
             row[5] = response._SOH.ToString();
-            row[6] = ((float)response._remainCap / 100.0).ToString();
-            row[7] = ((float)response._fullcap / 100.0).ToString();
+            row[6] = (response._remainCap / 100.0).ToString();
+            row[7] = (response._fullcap / 100.0).ToString();
             row[8] = response._cellVols.DefaultIfEmpty().Min().ToString();
             row[9] = response._cellVols.DefaultIfEmpty().Max().ToString();
             row[10] = temps[4];

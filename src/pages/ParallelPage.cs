@@ -130,12 +130,12 @@ namespace BelleTec.pages
             int cellVolMax = 0, cellVolMin = 5000;
 
             // Raw values are in hundredths; for example, 5230 is shown as 52.3.
-            dataGridView1.Rows[0].Cells[addr].Value = ((float)response._voltage / 100.0).ToString();
-            dataGridView1.Rows[1].Cells[addr].Value = ((float)response._current / 100.0).ToString();
+            dataGridView1.Rows[0].Cells[addr].Value = (response._voltage / 100.0).ToString();
+            dataGridView1.Rows[1].Cells[addr].Value = (response._current / 100.0).ToString();
             dataGridView1.Rows[2].Cells[addr].Value = response._SOC.ToString();
             dataGridView1.Rows[3].Cells[addr].Value = response._SOH.ToString();
-            dataGridView1.Rows[4].Cells[addr].Value = ((float)response._remainCap / 100.0).ToString();
-            dataGridView1.Rows[5].Cells[addr].Value = ((float)response._fullcap / 100.0).ToString();
+            dataGridView1.Rows[4].Cells[addr].Value = (response._remainCap / 100.0).ToString();
+            dataGridView1.Rows[5].Cells[addr].Value = (response._fullcap / 100.0).ToString();
             dataGridView1.Rows[6].Cells[addr].Value = response._cycleNum.ToString();
 
 
